@@ -77,7 +77,7 @@ public class Runnable : IDisposable {
     amplcsharpPINVOKE.Runnable_director_connect(swigCPtr, swigDelegate0);
   }
 
-  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+  private bool SwigDerivedClassHasMethod(string methodName, System.Type[] methodTypes) {
     System.Reflection.MethodInfo[] methodInfos = this.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
     foreach (System.Reflection.MethodInfo methodInfo in methodInfos) {
       if (methodInfo.DeclaringType == null)
@@ -116,5 +116,5 @@ public class Runnable : IDisposable {
   /// <summary>
   /// Empty because run takes no parameters.
   /// </summary>
-  private static Type[] swigMethodTypes0 = new Type[]{};
+  private static System.Type[] swigMethodTypes0 = new System.Type[]{};
 }

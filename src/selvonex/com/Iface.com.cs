@@ -1,5 +1,3 @@
-using selvonex.Entities;
-
 /// <summary>
 /// Enumeration of the types of events sent to the output handler.
 /// </summary>
@@ -83,6 +81,8 @@ public enum Integrality : int
 
 namespace selvonex.com
 {
+	using selvonex.Entities;
+
 	/// <summary>
 	/// COM interface for the engine object; the Async methods take a callback to run when the
 	/// operation finishes.
