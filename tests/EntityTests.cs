@@ -1,0 +1,143 @@
+using System.IO;
+using System.Linq;
+using selvonex;
+using selvonex.Entities;
+using Xunit;
+
+public class EntityTests
+{
+	internal static readonly string DataDir = Path.Combine(System.AppContext.BaseDirectory, "data");
+
+	[Fact]
+	public void ParametersAreSetAndReadBack()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Eval("set S; set T; param p {S}; param q default 7; param r symbolic; param m {S, T};");
+			engine.Eval("data; set S := a b c; set T := u v;");
+			var p = engine.GetParameter("p");
+			p.SetValues(new double[] { 1, 2, 3 });
+			p.Set(new Tuple("b"), 20);
+			p["c"] = new Variant(30);
+			Assert.Equal(new double[] { 1, 20, 30 }, p.Select(v => v.Dbl).ToArray());
+			Assert.Equal(20, p.Get("b").Dbl);
+			Assert.Equal(3, p.AsArray().Length);
+
+			var q = engine.GetParameter("q");
+			Assert.True(q.HasDefault);
+			Assert.Equal(7, q.Get().Dbl);
+			q.Set(8);
+			Assert.Equal(8, q[new object[0]].Dbl);
+
+			var r = engine.GetParameter("r");
+			Assert.True(r.IsSymbolic);
+			r.Set("text");
+			Assert.Equal(Type.STRING, r.Get().Type);
+			Assert.Equal("text", r.Get().Str);
+
+			var m = engine.GetParameter("m");
+			m.SetValues(new[] { "u", "v" }, new[] { "a", "b", "c" }, new double[] { 11, 12, 13, 21, 22, 23 }, true);
+			Assert.Equal(23, m["c", "v"].Dbl);
+			Assert.Equal(12, m[new Tuple("b", "u")].Dbl);
+			m.SetValues(new[] { new Tuple("a", "u") }, new double[] { 5 });
+			Assert.Equal(5, engine.GetValue("m['a','u']").Dbl);
+		}
+	}
+
+	[Fact]
+	public void SetsHoldMembersAndIndexedInstances()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Eval("set S; set L dimen 2; set K; set M {K};");
+			var s = engine.GetSet("S");
+			s.SetValues(new[] { "x", "y" });
+			Assert.Equal(1, s.Arity);
+			Assert.Equal(2, s.Size);
+			Assert.True(s.Contains(new Tuple("y")));
+			Assert.False(s.Contains(new Tuple("z")));
+
+			var l = engine.GetSet("L");
+			l.SetValues(new[] { new Tuple("x", 1), new Tuple("y", 2) });
+			Assert.Equal(2, l.Arity);
+			Assert.True(l.Contains(new Tuple("y", 2)));
+
+			engine.Eval("data; set K := k1 k2; set M[k1] := a b c; set M[k2] := d;");
+			var m = engine.GetSet("M");
+			Assert.Equal(2, m.NumInstances);
+			Assert.Equal(3u, m.Get("k1").size());
+			Assert.Equal(1u, m.Get("k2").getValues().getNumRows());
+		}
+	}
+
+	[Fact]
+	public void ModelAndDataFilesAreReadFromTheEngineDirectory()
+	{
+		using (var engine = new SELVONEX())
+		{
+			Assert.Equal(DataDir, engine.Cd(DataDir));
+			engine.Read("diet.mod");
+			engine.ReadData("diet.dat");
+			Assert.Equal(3, engine.GetParameter("cost")["milk"].Dbl);
+			Assert.Equal(3, engine.GetParameter("amt")["B", "milk"].Dbl);
+			Assert.Equal(2, engine.GetSet("FOOD").Size);
+
+			engine.Reset();
+			engine.Eval("model diet.mod; data diet.dat;");
+			Assert.Equal(6, engine.GetParameter("n_min")["B"].Dbl);
+		}
+	}
+
+	[Fact]
+	public void EntitiesAreFoundByNameAndListed()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Read(Path.Combine(DataDir, "diet.mod"));
+			Assert.IsType<Variable>(engine.GetEntity("Buy"));
+			Assert.IsType<Constraint>(engine.GetEntity("Need"));
+			Assert.IsType<Objective>(engine.GetEntity("Total_Cost"));
+			Assert.IsType<Set>(engine.GetEntity("FOOD"));
+			Assert.Equal(new[] { "cost", "amt", "n_min" }, engine.GetParameters().AsArray().Select(p => p.Name));
+			Assert.Equal(2, engine.GetSets().Size);
+			Assert.Equal("Buy", engine.GetVariables().AsArray().Single().Name);
+			Assert.Single(engine.GetConstraints().AsArray());
+			Assert.Single(engine.GetObjectives().AsArray());
+			var amt = engine.GetParameter("amt");
+			Assert.Equal(2, amt.Indexarity);
+			Assert.Equal(new[] { "NUTR", "FOOD" }, amt.IndexingSets);
+			Assert.False(amt.IsScalar);
+			Assert.StartsWith("param amt", amt.ToString());
+			Assert.Throws<SELVONEXException>(() => engine.GetEntity("nothing"));
+			Assert.Throws<SELVONEXException>(() => engine.GetVariable("cost"));
+		}
+	}
+
+	[Fact]
+	public void ResetForgetsModelAndData()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Eval("param p := 1;");
+			engine.Reset();
+			Assert.Throws<SELVONEXException>(() => engine.GetParameter("p"));
+			engine.Eval("set p;");
+			Assert.Equal(1, engine.GetSet("p").Arity);
+		}
+	}
+
+	[Fact]
+	public void BadSubscriptsValuesFilesAndNamesRaise()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Eval("set S; param p {S}; param n; data; set S := a b;");
+			var p = engine.GetParameter("p");
+			Assert.Contains("outside", Assert.Throws<SELVONEXException>(() => p.Set(new Tuple("z"), 1)).Message);
+			Assert.Throws<SELVONEXException>(() => p.Set(new Tuple("a", "b"), 1));
+			Assert.Throws<SELVONEXException>(() => engine.GetParameter("n").Set("text"));
+			Assert.Throws<SELVONEXException>(() => engine.ReadData("missing.dat"));
+			Assert.Throws<SELVONEXException>(() => engine.Eval("data; param undeclared := 1;"));
+		}
+	}
+}
