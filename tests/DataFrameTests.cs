@@ -24,6 +24,14 @@ public class DataFrameTests
 			Assert.Equal(2u, cost.size());
 			Assert.Equal(3, cost.getIndex(1).Dbl);
 			Assert.Contains("bread", back.ToString());
+
+			var fewer = new DataFrame(1, "FOOD", "cost");
+			fewer.AddRow("rice", 1);
+			engine.SetData(fewer, "FOOD");
+			Assert.Equal(1, engine.GetData("cost").NumRows);
+			engine.Eval("var x {FOOD} >= 0; minimize c: sum {f in FOOD} cost[f] * x[f];");
+			engine.Solve();
+			Assert.Equal("solved", engine.GetValue("solve_result").Str);
 		}
 	}
 

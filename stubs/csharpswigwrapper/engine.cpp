@@ -938,8 +938,14 @@ std::string Engine::dataText() const
 			if (s.values.empty() && !def)
 				continue;
 			r += "param " + d.name + (def ? " default " + d.def.quoted() : "") + " :=";
-			for (auto& [k, v] : s.values)
+			for (auto& [k, v] : s.values) {
+				try {
+					checkKey(d, k); // values kept for members a set no longer has are left out
+				} catch (const EngineError&) {
+					continue;
+				}
 				r += (k.empty() ? "" : " " + join(k, " ", true)) + " " + v.quoted();
+			}
 			r += ";\n";
 		}
 	}
@@ -1002,26 +1008,25 @@ template <class F> void async(void* p, void* r, F f)
 void* numOption(void* p, const char* name, int kind)
 {
 	return locked(p, [&](Engine& e) {
-		auto* o = new OptionalObj;
+		OptionalObj o;
 		auto it = e.options.find(name);
-		if (it == e.options.end())
-			return (void*)o;
-		std::unique_ptr<OptionalObj> own(o);
-		const std::string& s = it->second;
-		char* end;
-		double d = 0;
-		bool ok;
-		if (kind == 0)
-			d = strtol(s.c_str(), &end, 10), ok = !s.empty() && !*end;
-		else if (kind == 1)
-			ok = number(s, &d);
-		else
-			d = s == "1" || s == "true", ok = d || s == "0" || s == "false";
-		if (!ok)
-			throw EngineError(std::string("option ") + name + " is not " + (kind == 0 ? "an integer" : kind == 1 ? "a number" : "a bool"));
-		o->has = true;
-		o->v = Value(d);
-		return (void*)own.release();
+		if (it != e.options.end()) {
+			const std::string& s = it->second;
+			char* end;
+			double d = 0;
+			bool ok;
+			if (kind == 0)
+				d = strtol(s.c_str(), &end, 10), ok = !s.empty() && !*end;
+			else if (kind == 1)
+				ok = number(s, &d);
+			else
+				d = s == "1" || s == "true", ok = d || s == "0" || s == "false";
+			if (!ok)
+				throw EngineError(std::string("option ") + name + " is not " + (kind == 0 ? "an integer" : kind == 1 ? "a number" : "a bool"));
+			o.has = true;
+			o.v = Value(d);
+		}
+		return (void*)new OptionalObj(o);
 	});
 }
 

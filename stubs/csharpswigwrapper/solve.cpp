@@ -355,7 +355,7 @@ void Engine::solve()
 		sol.resultNum = 500, sol.result = "failure";
 		sol.message = "GLPK failed (return code " + std::to_string(ret) + ", status " + std::to_string(st) + ")";
 	}
-	output(K_SOLVE, sol.result + ": " + sol.message);
+	output(K_SOLVE, sol.result + ": " + sol.message + "\n");
 	if (sol.resultNum)
 		warning(sol.message);
 }
