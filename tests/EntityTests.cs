@@ -114,6 +114,21 @@ public class EntityTests
 	}
 
 	[Fact]
+	public void VariantsCompareAndEqualAcrossKinds()
+	{
+		var number = new Variant(2);
+		var text = new Variant("2");
+		Assert.Equal(Type.NUMERIC, number.Type);
+		Assert.Equal("2", number.ToString());
+		Assert.NotEqual(number, text);
+		Assert.True(number.Equals(new VariantRef(2)));
+		Assert.True(number.CompareTo(text) < 0);
+		Assert.True(new Variant(10).CompareTo(new Variant(9)) > 0);
+		Assert.True(number.Compare(new Variant("a"), new Variant("b")) < 0);
+		Assert.Equal("(a, 1)", new Tuple(new Tuple("a"), 1).ToString());
+	}
+
+	[Fact]
 	public void ResetForgetsModelAndData()
 	{
 		using (var engine = new SELVONEX())

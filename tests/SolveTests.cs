@@ -74,6 +74,29 @@ public class SolveTests
 	}
 
 	[Fact]
+	public void SettersAndDroppedObjectivesTakeEffect()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Eval("var x >= 0, <= 4; minimize low: x; maximize high: x; s.t. c: x >= 1;");
+			var x = engine.GetVariable("x");
+			x.Value = 2.5;
+			Assert.Equal(2.5, engine.GetValue("x").Dbl);
+			var c = engine.GetConstraint("c");
+			c.Dual = 7;
+			Assert.Equal(7, c.Val);
+			engine.Solve();
+			Assert.Equal(1, x.Value, 6);
+			Assert.Equal(2.5, x.Init, 6);
+			engine.GetObjective("low").Drop();
+			engine.Solve();
+			Assert.Equal(4, x.Value, 6);
+			Assert.False(engine.GetObjective("high").IsMinimization);
+			Assert.Equal("drop", engine.GetObjective("low").Astatus);
+		}
+	}
+
+	[Fact]
 	public void InfeasibleModelReportsInfeasible()
 	{
 		using (var engine = new SELVONEX())
