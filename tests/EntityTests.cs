@@ -49,7 +49,7 @@ public class EntityTests
 	{
 		using (var engine = new SELVONEX())
 		{
-			engine.Eval("set S; set L dimen 2; set K; set M {K};");
+			engine.Eval("set S; set L dimen 2; set K; set M {K}; set LINK within {K, K};");
 			var s = engine.GetSet("S");
 			s.SetValues(new[] { "x", "y" });
 			Assert.Equal(1, s.Arity);
@@ -67,6 +67,31 @@ public class EntityTests
 			Assert.Equal(2, m.NumInstances);
 			Assert.Equal(3u, m.Get("k1").size());
 			Assert.Equal(1u, m.Get("k2").getValues().getNumRows());
+
+			var link = engine.GetSet("LINK");
+			link.SetValues(new[] { new Tuple("k1", "k2") });
+			Assert.Equal(2, link.Arity);
+			Assert.True(link.Contains(new Tuple("k1", "k2")));
+		}
+	}
+
+	[Fact]
+	public void ModelDefinedValuesAndExpressionsAreComputed()
+	{
+		using (var engine = new SELVONEX())
+		{
+			engine.Eval("set PROD; param rate {PROD}; param avail; var Make {PROD};");
+			engine.Eval("param hours := 2 * avail; param speed {p in PROD} := rate[p] / 10; set BIG := {p in PROD: rate[p] > 150};");
+			engine.Eval("data; set PROD := bands coils; param rate := bands 200 coils 140; param avail := 40;");
+			Assert.Equal(80, engine.GetParameter("hours").Get().Dbl);
+			Assert.Equal(14, engine.GetParameter("speed").Get("coils").Dbl);
+			Assert.Equal(new[] { 20.0, 14.0 }, engine.GetParameter("speed").Select(v => v.Dbl));
+			Assert.Equal(1, engine.GetSet("BIG").Size);
+			Assert.Equal(340, engine.GetValue("sum {p in PROD} rate[p]").Dbl);
+			Assert.Contains("card(BIG) + 1 = 2", engine.GetOutput("display card(BIG) + 1;"));
+			engine.Eval("let rate['coils'] := 160;");
+			Assert.Equal(2, engine.GetSet("BIG").Size);
+			Assert.Contains("does not support", Assert.Throws<SELVONEXException>(() => engine.GetValue("sum {p in PROD} Make[p]")).Message);
 		}
 	}
 

@@ -61,6 +61,7 @@ public class OutputTests
 			Assert.Contains("Total_Cost = 9", engine.GetOutput("display Total_Cost;"));
 			Assert.StartsWith("var Buy {FOOD} >= 0;", engine.GetOutput("show Buy;"));
 			Assert.Contains(">= 6;", engine.GetOutput("expand Need;"));
+			Assert.Contains("Buy[milk]: 3*Total_Cost + 1*Need[A] + 3*Need[B];", engine.GetOutput("expand Buy;"));
 		}
 	}
 

@@ -42,6 +42,23 @@ public class SolveTests
 	}
 
 	[Fact]
+	public void VariablesNoRowUsesHaveInstances()
+	{
+		using (var engine = Diet())
+		{
+			engine.Eval("var spare {FOOD} >= 1, <= 5; var w >= 2;");
+			var spare = engine.GetVariable("spare");
+			Assert.Equal(2, spare.NumInstances);
+			Assert.Equal(5, spare.Get("milk").Ub);
+			Assert.Equal(2, engine.GetVariable("w").Lb);
+			spare.Get("milk").Fix(3);
+			engine.Solve();
+			Assert.Equal(3, spare.Get("milk").Value, 6);
+			Assert.Equal(9, engine.GetObjective("Total_Cost").Value, 6);
+		}
+	}
+
+	[Fact]
 	public void IntegerModelIsSolvedInIntegers()
 	{
 		using (var engine = new SELVONEX())

@@ -250,6 +250,49 @@ void parseTable(Decl& d, const std::string& s, const std::vector<Tok>& t, size_t
 	}
 }
 
+// The items of the braces that open at t[i], which is left at the closing one: the set of each item.
+// dom, when given, gets the indexing with a dummy for every item, and subs those dummies.
+std::vector<std::string> braces(const Engine& e, const std::string& s, const std::vector<Tok>& t, size_t& i, std::string* dom, std::string* subs)
+{
+	std::vector<std::string> r;
+	size_t a = ++i;
+	int depth = 0;
+	bool cond = false;
+	for (; i < t.size(); i++) {
+		const std::string p = t[i].t == 'p' ? t[i].s : "";
+		if (depth == 0 && (p == "," || p == ":" || p == "}")) {
+			if (cond && p == "}" && dom)
+				*dom += ": " + slice(s, t, a, i);
+			if (!cond) {
+				size_t m = a;
+				while (m < i && !(t[m].t == 'w' && t[m].s == "in"))
+					m++;
+				r.push_back(m < i ? slice(s, t, m + 1, i) : slice(s, t, a, i));
+				if (dom) {
+					std::string dummy = m < i ? slice(s, t, a, m) : "";
+					int n = m < i ? 0 : e.find(r.back()) ? e.find(r.back())->dimen : 1;
+					for (int k = 1; k <= n; k++)
+						dummy += (k > 1 ? "," : "") + std::string("_i") + std::to_string(r.size()) + "_" + std::to_string(k);
+					if (n > 1)
+						dummy = "(" + dummy + ")";
+					*dom += (r.size() > 1 ? ", " : "") + dummy + " in " + r.back();
+					*subs += (r.size() > 1 ? "," : "") + (dummy[0] == '(' ? dummy.substr(1, dummy.size() - 2) : dummy);
+				}
+			}
+			if (p == "}")
+				break;
+			if (!cond)
+				a = i + 1;
+			cond = cond || p == ":";
+		}
+		if (p == "{" || p == "(" || p == "[")
+			depth++;
+		else if (p == "}" || p == ")" || p == "]")
+			depth--;
+	}
+	return r;
+}
+
 void declare(Engine& e, const std::string& s, const std::vector<Tok>& t)
 {
 	Decl d;
@@ -271,32 +314,22 @@ void declare(Engine& e, const std::string& s, const std::vector<Tok>& t)
 	else {
 		if (i < t.size() && t[i].t == 's')
 			i++;
-		if (i < t.size() && is(t[i], "{")) {
-			size_t a = ++i;
-			int depth = 0;
-			bool cond = false;
-			for (; i < t.size(); i++) {
-				const std::string p = t[i].t == 'p' ? t[i].s : "";
-				if (depth == 0 && (p == "," || p == ":" || p == "}")) {
-					if (!cond) {
-						size_t m = a;
-						while (m < i && !(t[m].t == 'w' && t[m].s == "in"))
-							m++;
-						d.indexing.push_back(m < i ? slice(s, t, m + 1, i) : slice(s, t, a, i));
-					}
-					if (p == "}")
-						break;
-					cond = cond || p == ":";
-					a = i + 1;
-				}
-				if (p == "{" || p == "(" || p == "[")
-					depth++;
-				else if (p == "}" || p == ")" || p == "]")
-					depth--;
-			}
-		}
+		std::string dom, subs;
+		if (i < t.size() && is(t[i], "{"))
+			d.indexing = braces(e, s, t, i, &dom, &subs);
+		d.sum = dom.empty() ? d.name : "sum {" + dom + "} " + d.name + "[" + subs + "]";
+		bool dimen = false;
 		for (; i < t.size(); i++) {
 			bool next = i + 1 < t.size() && (t[i + 1].t == 'n' || t[i + 1].t == 's');
+			d.defined = d.defined || is(t[i], ":=");
+			if (d.kind == "set" && !dimen && (t[i].s == "within" || is(t[i], ":=")) && i + 1 < t.size()) {
+				size_t j = i + 1;
+				auto sets = is(t[j], "{") ? braces(e, s, t, j, nullptr, nullptr) : std::vector<std::string>{t[j].s};
+				d.dimen = 0;
+				for (auto& x : sets)
+					d.dimen += e.find(x) ? e.find(x)->dimen : 1;
+				dimen = true;
+			}
 			if (t[i].t != 'w')
 				continue;
 			if (t[i].s == "symbolic")
@@ -304,7 +337,7 @@ void declare(Engine& e, const std::string& s, const std::vector<Tok>& t)
 			else if (t[i].s == "default" && next)
 				d.hasDefault = true, d.def = val(t[i + 1]);
 			else if (t[i].s == "dimen" && next && t[i + 1].t == 'n')
-				d.dimen = (int)t[i + 1].n;
+				d.dimen = (int)t[i + 1].n, dimen = true;
 		}
 	}
 	e.decls.push_back(d);
@@ -457,11 +490,14 @@ void display(Engine& e, const std::vector<std::string>& args)
 	std::string out;
 	for (auto a : args) {
 		a = trim(a);
-		if (a == "solve_result" || a == "solve_result_num" || a == "solve_message") {
+		Ref r;
+		try {
+			r = e.parseRef(a);
+		} catch (const EngineError&) {}
+		if (!e.find(r.name)) {
 			out += a + " = " + e.getValue(a).toString() + "\n";
 			continue;
 		}
-		Ref r = e.parseRef(a);
 		const Decl& d = e.get(r.name);
 		if (d.kind == "set") {
 			auto line = [&](const Tuple& k) {
@@ -585,9 +621,9 @@ void exec(Engine& e, const std::string& s, bool& data)
 		for (size_t i = 1; i <= n; i++)
 			if (i == n || (depth == 0 && is(t[i], ",")))
 				args.push_back(slice(s, t, a, i)), a = i + 1;
-			else if (is(t[i], "[") || is(t[i], "("))
+			else if (is(t[i], "[") || is(t[i], "(") || is(t[i], "{"))
 				depth++;
-			else if (is(t[i], "]") || is(t[i], ")"))
+			else if (is(t[i], "]") || is(t[i], ")") || is(t[i], "}"))
 				depth--;
 		if (std::find(args.begin(), args.end(), "") != args.end())
 			throw unsupported(s);
@@ -832,6 +868,8 @@ Value Engine::param(const Decl& d, const Tuple& key) const
 	}
 	if (d.hasDefault)
 		return d.def;
+	if (d.defined && compute(d.name).values.count(key))
+		return compute(d.name).values.at(key);
 	throw EngineError("no value for " + refName(d.name, key));
 }
 
@@ -852,6 +890,8 @@ const std::vector<Tuple>& Engine::setMembers(const Decl& d, const Tuple& key) co
 		if (m != s->second.members.end())
 			return m->second;
 	}
+	if (d.defined && compute(d.name).members.count(key))
+		return compute(d.name).members.at(key);
 	throw EngineError("no data for set " + refName(d.name, key));
 }
 
@@ -903,7 +943,18 @@ Value Engine::getValue(const std::string& expr)
 		return Value((double)sol.resultNum);
 	if (t.size() == 1 && t[0].s == "solve_message")
 		return Value(sol.message);
-	Ref r = parseRef(expr);
+	Ref r;
+	try {
+		r = parseRef(expr);
+	} catch (const EngineError&) {
+		for (auto& k : t)
+			if (const Decl* d = k.t == 'w' ? find(k.s) : nullptr; d && d->kind != "set" && d->kind != "param")
+				throw;
+		auto& v = compute(expr).values;
+		if (!v.count(Tuple()))
+			throw;
+		return v.at(Tuple());
+	}
 	const Decl& d = get(r.name);
 	if (!r.subscripted && arity(d))
 		throw EngineError(r.name + " is indexed");

@@ -6,6 +6,7 @@
 #include <cstdio>
 #include <cstdlib>
 #include <cstring>
+#include <fstream>
 #include <unistd.h>
 
 namespace stub {
@@ -127,33 +128,43 @@ void bounds(Item& it, int type, double lb, double ub)
 	it.ub = type == GLP_FR || type == GLP_LO ? HUGE_VAL : ub;
 }
 
+struct Temp {
+	char path[21] = "/tmp/selvonex-XXXXXX";
+	Temp() { ::close(mkstemp(path)); }
+	~Temp() { unlink(path); }
+};
+
+// Reads text (model and data) into r and generates it; display output goes to the file out.
+void translate(Run& r, const std::string& text, const char* out)
+{
+	Temp f;
+	std::ofstream(f.path) << text;
+	if (glp_mpl_read_model(r.tran, f.path, 0) == 0 && glp_mpl_generate(r.tran, out) == 0)
+		return;
+	std::string p = std::string(f.path) + ":", msg = "GLPK model error";
+	for (size_t i = 0, n; i < r.log.size(); i = n + 1) {
+		n = r.log.find('\n', i);
+		std::string line = r.log.substr(i, n - i);
+		if (line.compare(0, p.size(), p) == 0) {
+			size_t c = line.find(": ", p.size());
+			msg = c == std::string::npos ? line : line.substr(c + 2);
+			break;
+		}
+		if (n == std::string::npos)
+			break;
+	}
+	throw EngineError(msg, "model");
+}
+
 // Generates the problem of the engine's current text into r and rebuilds e.sol's rows and columns.
+// A free row of the stand-in's own uses every variable, so that GLPK makes a column of each instance.
 void build(Engine& e, Run& r)
 {
-	char path[] = "/tmp/selvonex-XXXXXX";
-	int fd = mkstemp(path);
-	FILE* f = fd < 0 ? nullptr : fdopen(fd, "w");
-	if (!f)
-		throw EngineError("cannot write a temporary file", "model");
-	fputs((e.modelText() + e.dataText()).c_str(), f);
-	fclose(f);
-	bool ok = glp_mpl_read_model(r.tran, path, 0) == 0 && glp_mpl_generate(r.tran, nullptr) == 0;
-	unlink(path);
-	if (!ok) {
-		std::string p = std::string(path) + ":", msg = "GLPK model error";
-		for (size_t i = 0, n; i < r.log.size(); i = n + 1) {
-			n = r.log.find('\n', i);
-			std::string line = r.log.substr(i, n - i);
-			if (line.compare(0, p.size(), p) == 0) {
-				size_t c = line.find(": ", p.size());
-				msg = c == std::string::npos ? line : line.substr(c + 2);
-				break;
-			}
-			if (n == std::string::npos)
-				break;
-		}
-		throw EngineError(msg, "model");
-	}
+	std::string all;
+	for (auto& d : e.decls)
+		if (d.kind == "var")
+			all += (all.empty() ? "minimize _selvonex_all_vars: " : " + ") + d.sum;
+	translate(r, e.modelText() + (all.empty() ? "" : all + ";\n") + e.dataText(), nullptr);
 	glp_prob* p = r.prob = glp_create_prob();
 	glp_mpl_build_prob(r.tran, p);
 	std::map<std::string, double> constants;
@@ -247,7 +258,7 @@ std::vector<std::string> indexHeaders(const Engine& e, const Decl& d)
 std::vector<Tuple> keysOf(Engine& e, const Decl& d)
 {
 	auto keys = e.instanceKeys(d);
-	if (d.kind != "param" || d.hasDefault)
+	if (d.kind != "param" || d.hasDefault || d.defined)
 		return keys;
 	auto st = e.store.find(d.name);
 	std::vector<Tuple> r;
@@ -275,6 +286,41 @@ void term(std::string& e, double a, const std::string& col)
 }
 
 } // namespace
+
+const Store& Engine::compute(const std::string& what) const
+{
+	if (computed.count(what))
+		return computed.at(what);
+	std::string text;
+	for (auto& d : decls)
+		if (d.kind == "set" || d.kind == "param")
+			text += d.text + ";\n";
+	Temp out;
+	{
+		Run r;
+		translate(r, text + "display " + what + ";\n" + dataText(), out.path);
+	}
+	Store& st = computed[what];
+	auto sub = [](const std::string& x) { return parseName("[" + x + "]").second; };
+	Tuple key;
+	std::ifstream in(out.path);
+	for (std::string l; std::getline(in, l);) {
+		size_t eq = l.find(" = "), m = l.find_first_not_of(' ');
+		if (m == std::string::npos || l.compare(0, 26, "Display statement at line ") == 0)
+			continue;
+		if (m > 0)
+			st.members[key].push_back(sub(l[m] == '(' ? l.substr(m + 1, l.size() - m - 2) : l.substr(m)));
+		else if (l.back() == ':')
+			st.members[key = parseName(l.substr(0, l.size() - 1)).second];
+		else if (l.size() > 9 && l.compare(l.size() - 9, 9, " is empty") == 0)
+			st.members[parseName(l.substr(0, l.size() - 9)).second];
+		else if (eq != std::string::npos)
+			st.values[parseName(l.substr(0, eq)).second] = sub(l.substr(eq + 3))[0];
+		else
+			st.values[Tuple()] = sub(l)[0];
+	}
+	return st;
+}
 
 void Engine::generate()
 {
@@ -474,6 +520,19 @@ void Engine::drop(const Decl& d, const Tuple& key, bool drop)
 std::vector<std::string> Engine::expand(const Decl& d)
 {
 	std::vector<std::string> out;
+	if (d.kind == "var") {
+		generate();
+		for (auto& [k, c] : sol.cols[d.name]) {
+			std::string e;
+			for (auto& r : decls)
+				if (auto rows = sol.rows.find(r.name); (r.kind == "subject to" || isObj(r)) && rows != sol.rows.end())
+					for (auto& [rk, row] : rows->second)
+						for (auto& [a, col] : row.coefs)
+							if (parseName(col) == std::make_pair(d.name, k))
+								term(e, a, itemName(r.name, rk));
+			out.push_back(itemName(d.name, k) + ": " + (e.empty() ? "0" : e) + ";");
+		}
+	}
 	if (d.kind != "subject to" && !isObj(d))
 		return out;
 	generate();

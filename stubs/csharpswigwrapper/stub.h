@@ -119,6 +119,8 @@ struct Decl {
 	std::vector<std::string> indexing; // set name of each indexing item, in order
 	int dimen = 1;     // sets: arity of the members
 	bool symbolic = false, hasDefault = false;
+	bool defined = false; // sets, params: the model gives the value (:=)
+	std::string sum;   // vars: a term that uses each instance once
 	Value def;         // params: the default when hasDefault
 	// tables: table NAME IN "driver" "file": [SET <-] [KEY, ...], ITEM [~ column], ...
 	std::string file, keySet;
@@ -171,6 +173,7 @@ struct Engine {
 	std::string* capture = nullptr;      // set during getOutput: output goes here
 	Solution sol;
 	bool dirty = true;                   // model or data changed since the last generation
+	mutable std::map<std::string, Store> computed; // what compute read, until the next change
 	std::recursive_mutex mtx;
 	std::atomic<bool> busy{false}, interrupted{false};
 	std::vector<std::thread> threads;    // async work, joined by close
@@ -200,9 +203,12 @@ struct Engine {
 	std::string dataText() const;   // the kept sets and params as a MathProg data section
 	void output(int kind, const std::string& text);   // to capture or the output handler
 	void warning(const std::string& msg);             // printed as output, or routed (option)
-	void changed() { dirty = true; }
+	void changed() { dirty = true; computed.clear(); }
 
 	// solve.cpp: generation and solving through GLPK
+	// GLPK's display of a set, a param or an expression over sets and params, read back: set members,
+	// param values, or the expression's value under the empty key
+	const Store& compute(const std::string& what) const;
 	void generate();  // when dirty: rebuild sol's rows and columns (values kept from the engine)
 	void solve();
 	std::vector<Tuple> instanceKeys(const Decl& d); // vars, cons, objs from a generation; others indexKeys

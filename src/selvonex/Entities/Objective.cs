@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace selvonex.Entities
 {
 	/// <summary>
-	/// Wrapper over the native constraint entity; the suffix properties read the scalar instance.
+	/// Wrapper over the native objective entity; the suffix properties read the scalar instance.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComDefaultInterface(typeof(IObjective))]
