@@ -522,16 +522,17 @@ std::vector<std::string> Engine::expand(const Decl& d)
 	std::vector<std::string> out;
 	if (d.kind == "var") {
 		generate();
-		for (auto& [k, c] : sol.cols[d.name]) {
-			std::string e;
-			for (auto& r : decls)
-				if (auto rows = sol.rows.find(r.name); (r.kind == "subject to" || isObj(r)) && rows != sol.rows.end())
-					for (auto& [rk, row] : rows->second)
-						for (auto& [a, col] : row.coefs)
-							if (parseName(col) == std::make_pair(d.name, k))
-								term(e, a, itemName(r.name, rk));
+		std::map<Tuple, std::string> terms;
+		for (auto& [k, c] : sol.cols[d.name])
+			terms[k];
+		for (auto& r : decls)
+			if (auto rows = sol.rows.find(r.name); (r.kind == "subject to" || isObj(r)) && rows != sol.rows.end())
+				for (auto& [rk, row] : rows->second)
+					for (auto& [a, col] : row.coefs)
+						if (auto nk = parseName(col); nk.first == d.name)
+							term(terms[nk.second], a, itemName(r.name, rk));
+		for (auto& [k, e] : terms)
 			out.push_back(itemName(d.name, k) + ": " + (e.empty() ? "0" : e) + ";");
-		}
 	}
 	if (d.kind != "subject to" && !isObj(d))
 		return out;
