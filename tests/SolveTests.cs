@@ -51,6 +51,7 @@ public class SolveTests
 			Assert.Equal(2, spare.NumInstances);
 			Assert.Equal(5, spare.Get("milk").Ub);
 			Assert.Equal(2, engine.GetVariable("w").Lb);
+			Assert.Equal(2, engine.GetVariable("w")[null].Lb);
 			spare.Get("milk").Fix(3);
 			engine.Solve();
 			Assert.Equal(3, spare.Get("milk").Value, 6);

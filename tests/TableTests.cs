@@ -27,6 +27,7 @@ public class TableTests
 			Assert.True(table.IsScalar);
 			Assert.Single(table.AsArray());
 			Assert.NotNull(table.Get());
+			Assert.NotNull(table[null]);
 		}
 	}
 

@@ -96,7 +96,7 @@ namespace selvonex.Entities
 
 			public void Dispose()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_end.Dispose();
 			}
 
@@ -114,7 +114,7 @@ namespace selvonex.Entities
 
 			public void Reset()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_isBeginning = true;
 			}
 		}

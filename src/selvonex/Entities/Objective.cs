@@ -68,7 +68,7 @@ namespace selvonex.Entities
 
 			public void Dispose()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_end.Dispose();
 			}
 
@@ -86,7 +86,7 @@ namespace selvonex.Entities
 
 			public void Reset()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_isBeginning = true;
 			}
 		}

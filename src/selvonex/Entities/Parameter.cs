@@ -95,7 +95,7 @@ namespace selvonex.Entities
 
 			public void Dispose()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_end.Dispose();
 			}
 
@@ -113,7 +113,7 @@ namespace selvonex.Entities
 
 			public void Reset()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_isBeginning = true;
 			}
 		}

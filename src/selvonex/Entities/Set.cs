@@ -61,7 +61,7 @@ namespace selvonex.Entities
 
 			public void Dispose()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_end.Dispose();
 			}
 
@@ -79,7 +79,7 @@ namespace selvonex.Entities
 
 			public void Reset()
 			{
-				_me.Dispose();
+				_me?.Dispose();
 				_isBeginning = true;
 			}
 		}

@@ -51,9 +51,7 @@ namespace selvonex.Entities
 		{
 			get
 			{
-				// The tuple travels as one element of the params array, so it takes the
-				// object-array path, not Get(Tuple).
-				return Get(new object[] { t });
+				return t == null ? Impl.get() : Impl.get(t.inner);
 			}
 		}
 
@@ -170,7 +168,7 @@ namespace selvonex.Entities
 			{
 				// Both native iterators are released here; if MoveNext was never called, _me has
 				// not been assigned yet.
-				_me.Dispose();
+				_me?.Dispose();
 				_end.Dispose();
 			}
 
@@ -193,7 +191,7 @@ namespace selvonex.Entities
 			{
 				// After Reset the next MoveNext takes a fresh begin iterator, so the old one is
 				// released first.
-				_me.Dispose();
+				_me?.Dispose();
 				_isBeginning = true;
 			}
 
