@@ -97,10 +97,6 @@ namespace selvonex.com
 		void Display(params string[] args);
 
 		void Dispose();
-		/// <summary>
-		/// Every option getter throws if the option is unset or unparsable, except GetOption, which
-		/// returns null when absent.
-		/// </summary>
 		void EnableErrorAndWarningRouting();
 		void Eval(string SELVONEXStatements);
 		string GetOutput(string SELVONEXStatements);
@@ -126,6 +122,10 @@ namespace selvonex.com
 		void ReadDataAsync(string filename, System.Action cb);
 		void ReadTable(string tableName);
 		void Reset();
+		/// <summary>
+		/// Every option getter throws if the option is unset or unparsable, except GetOption, which
+		/// returns null when absent.
+		/// </summary>
 		bool GetBoolOption(string name);
 		double GetDblOption(string name);
 		int GetIntOption(string name);
