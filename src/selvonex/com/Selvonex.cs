@@ -85,7 +85,6 @@ namespace selvonex.com
 			}
 		}
 
-		//just keep a reference so it doesn't get disposed by the garbage collector
 		private bool _outputRoutingEnabled = false;
 		/// <summary>
 		/// Kept as a field so the handler registered with the engine stays reachable for as long as
