@@ -32,8 +32,7 @@ namespace selvonex.Entities
 				return Impl.get();
 			else
 			{
-				var inner = selvonex.Utils.Utils.ObjectArrayToTuple(index).inner;
-				return Impl.get(inner);
+				return Impl.get(selvonex.Utils.Utils.ObjectArrayToTuple(index).inner);
 			}
 		}
 
